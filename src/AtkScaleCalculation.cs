@@ -5,6 +5,7 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
+using BrilaLia.Protocol;
 #region Messages
 /// <summary>
 /// Wire message with a Type (field 1) and an optional AtkScale (field 2). It carries its own Type,
@@ -80,11 +81,11 @@ public sealed class AtkScaleCalculation : pb::IMessage<AtkScaleCalculation>
   /// Null means field 2 is absent. An empty BattleBlackboardFloat still counts as present and is
   /// written.
   /// </summary>
-  private global::BattleBlackboardFloat atkScale_;
+  private global::BrilaLia.Protocol.BattleBlackboardFloat atkScale_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public global::BattleBlackboardFloat AtkScale {
+  public global::BrilaLia.Protocol.BattleBlackboardFloat AtkScale {
     get { return atkScale_; }
     set {
       // Assigning null removes the field from output, size and hash.
@@ -194,7 +195,7 @@ public sealed class AtkScaleCalculation : pb::IMessage<AtkScaleCalculation>
       // Merges into the existing AtkScale in place, so anything else holding that instance sees
       // the change.
       if (atkScale_ == null) {
-        AtkScale = new global::BattleBlackboardFloat();
+        AtkScale = new global::BrilaLia.Protocol.BattleBlackboardFloat();
       }
       AtkScale.MergeFrom(other.AtkScale);
     }
@@ -220,7 +221,7 @@ public sealed class AtkScaleCalculation : pb::IMessage<AtkScaleCalculation>
           break;
         case 8: {
           // Enum numbers not defined in AtkCalculationType are kept as the cast integer.
-          Type = (global::AtkCalculationType) input.ReadEnum();
+          Type = (global::BrilaLia.Protocol.AtkCalculationType) input.ReadEnum();
           break;
         }
         case 18: {
@@ -228,7 +229,7 @@ public sealed class AtkScaleCalculation : pb::IMessage<AtkScaleCalculation>
           // The oneof members of BattleDamageAtkCalculation behave differently: they are merged
           // into a new copy.
           if (atkScale_ == null) {
-            AtkScale = new global::BattleBlackboardFloat();
+            AtkScale = new global::BrilaLia.Protocol.BattleBlackboardFloat();
           }
           input.ReadMessage(AtkScale);
           break;

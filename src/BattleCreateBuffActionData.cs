@@ -86,11 +86,11 @@ public sealed class BattleCreateBuffActionData : pb::IMessage<BattleCreateBuffAc
 
   /// <summary>Field number for the "Count" field.</summary>
   public const int CountFieldNumber = 2;
-  private global::BattleBlackboardFloat count_;
+  private global::BrilaLia.Protocol.BattleBlackboardFloat count_;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public global::BattleBlackboardFloat Count {
+  public global::BrilaLia.Protocol.BattleBlackboardFloat Count {
     get { return count_; }
     set {
       count_ = value;
@@ -263,7 +263,7 @@ public sealed class BattleCreateBuffActionData : pb::IMessage<BattleCreateBuffAc
       if (count_ == null) {
         // Nested messages merge into the existing instance and keep fields the source leaves at
         // their defaults.
-        Count = new global::BattleBlackboardFloat();
+        Count = new global::BrilaLia.Protocol.BattleBlackboardFloat();
       }
       Count.MergeFrom(other.Count);
     }
@@ -308,7 +308,7 @@ public sealed class BattleCreateBuffActionData : pb::IMessage<BattleCreateBuffAc
         case 18: {
           if (count_ == null) {
             // Repeated occurrences of field 2 merge into one Count rather than replacing it.
-            Count = new global::BattleBlackboardFloat();
+            Count = new global::BrilaLia.Protocol.BattleBlackboardFloat();
           }
           input.ReadMessage(Count);
           break;

@@ -5,6 +5,7 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
+using BrilaLia.Protocol;
 #region Messages
 /// <summary>
 /// Wire message holding a Type plus at most one calculation_impl member (fields 2 to 6). Type and
@@ -362,19 +363,19 @@ public sealed class BattleDamageAtkCalculation : pb::IMessage<BattleDamageAtkCal
         break;
       case CalculationImplOneofCase.DefiniteValueCalculation:
         if (DefiniteValueCalculation == null) {
-          DefiniteValueCalculation = new global::DefiniteValueCalculation();
+          DefiniteValueCalculation = new global::BrilaLia.Protocol.DefiniteValueCalculation();
         }
         DefiniteValueCalculation.MergeFrom(other.DefiniteValueCalculation);
         break;
       case CalculationImplOneofCase.MultiplyAttributeCalculation:
         if (MultiplyAttributeCalculation == null) {
-          MultiplyAttributeCalculation = new global::MultiplyAttributeCalculation();
+          MultiplyAttributeCalculation = new global::BrilaLia.Protocol.MultiplyAttributeCalculation();
         }
         MultiplyAttributeCalculation.MergeFrom(other.MultiplyAttributeCalculation);
         break;
       case CalculationImplOneofCase.BreakingAttackCalculation:
         if (BreakingAttackCalculation == null) {
-          BreakingAttackCalculation = new global::BreakingAttackCalculation();
+          BreakingAttackCalculation = new global::BrilaLia.Protocol.BreakingAttackCalculation();
         }
         BreakingAttackCalculation.MergeFrom(other.BreakingAttackCalculation);
         break;
@@ -414,7 +415,7 @@ public sealed class BattleDamageAtkCalculation : pb::IMessage<BattleDamageAtkCal
         case 8: {
           // Enum numbers not defined in AtkCalculationType are kept as the cast integer, not
           // rejected.
-          Type = (global::AtkCalculationType) input.ReadEnum();
+          Type = (global::BrilaLia.Protocol.AtkCalculationType) input.ReadEnum();
           break;
         }
         case 18: {
@@ -430,7 +431,7 @@ public sealed class BattleDamageAtkCalculation : pb::IMessage<BattleDamageAtkCal
           break;
         }
         case 26: {
-          global::DefiniteValueCalculation subBuilder = new global::DefiniteValueCalculation();
+          global::BrilaLia.Protocol.DefiniteValueCalculation subBuilder = new global::BrilaLia.Protocol.DefiniteValueCalculation();
           if (calculationImplCase_ == CalculationImplOneofCase.DefiniteValueCalculation) {
             subBuilder.MergeFrom(DefiniteValueCalculation);
           }
@@ -439,7 +440,7 @@ public sealed class BattleDamageAtkCalculation : pb::IMessage<BattleDamageAtkCal
           break;
         }
         case 34: {
-          global::MultiplyAttributeCalculation subBuilder = new global::MultiplyAttributeCalculation();
+          global::BrilaLia.Protocol.MultiplyAttributeCalculation subBuilder = new global::BrilaLia.Protocol.MultiplyAttributeCalculation();
           if (calculationImplCase_ == CalculationImplOneofCase.MultiplyAttributeCalculation) {
             subBuilder.MergeFrom(MultiplyAttributeCalculation);
           }
@@ -448,7 +449,7 @@ public sealed class BattleDamageAtkCalculation : pb::IMessage<BattleDamageAtkCal
           break;
         }
         case 42: {
-          global::BreakingAttackCalculation subBuilder = new global::BreakingAttackCalculation();
+          global::BrilaLia.Protocol.BreakingAttackCalculation subBuilder = new global::BrilaLia.Protocol.BreakingAttackCalculation();
           if (calculationImplCase_ == CalculationImplOneofCase.BreakingAttackCalculation) {
             subBuilder.MergeFrom(BreakingAttackCalculation);
           }

@@ -219,7 +219,7 @@ public sealed class CsLogin : pb::IMessage<CsLogin>
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::EnvType Env {
+    public global::BrilaLia.Protocol.EnvType Env {
       get { return env_; }
       set {
         env_ = value;
@@ -229,7 +229,7 @@ public sealed class CsLogin : pb::IMessage<CsLogin>
     /// Dev is this enum's default member. An Env equal to Dev is skipped when writing, left out of
     /// the hash, and ignored by MergeFrom, and a receiver reads an absent field as Dev.
     /// </summary>
-    private global::EnvType env_ = global::EnvType.Dev;
+    private global::BrilaLia.Protocol.EnvType env_ = global::BrilaLia.Protocol.EnvType.Dev;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -288,7 +288,7 @@ public sealed class CsLogin : pb::IMessage<CsLogin>
       if (ClientPublicKey.Length != 0) hash ^= ClientPublicKey.GetHashCode();
       if (PlatformId != global::ClientPlatformType.Default) hash ^= PlatformId.GetHashCode();
       if (Area != global::AreaType.Default) hash ^= Area.GetHashCode();
-      if (Env != global::EnvType.Dev) hash ^= Env.GetHashCode();
+      if (Env != global::BrilaLia.Protocol.EnvType.Dev) hash ^= Env.GetHashCode();
       if (PayPlatform != 0) hash ^= PayPlatform.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -356,7 +356,7 @@ public sealed class CsLogin : pb::IMessage<CsLogin>
         output.WriteRawTag(80);
         output.WriteEnum((int) Area);
       }
-      if (Env != global::EnvType.Dev) {
+      if (Env != global::BrilaLia.Protocol.EnvType.Dev) {
         output.WriteRawTag(88);
         output.WriteEnum((int) Env);
       }
@@ -408,7 +408,7 @@ public sealed class CsLogin : pb::IMessage<CsLogin>
       if (Area != global::AreaType.Default) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Area);
       }
-      if (Env != global::EnvType.Dev) {
+      if (Env != global::BrilaLia.Protocol.EnvType.Dev) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Env);
       }
       if (PayPlatform != 0) {
@@ -459,7 +459,7 @@ public sealed class CsLogin : pb::IMessage<CsLogin>
       if (other.Area != global::AreaType.Default) {
         Area = other.Area;
       }
-      if (other.Env != global::EnvType.Dev) {
+      if (other.Env != global::BrilaLia.Protocol.EnvType.Dev) {
         Env = other.Env;
       }
       if (other.PayPlatform != 0) {
@@ -532,7 +532,7 @@ public sealed class CsLogin : pb::IMessage<CsLogin>
             break;
           }
           case 88: {
-            Env = (global::EnvType) input.ReadEnum();
+            Env = (global::BrilaLia.Protocol.EnvType) input.ReadEnum();
             break;
           }
           case 96: {

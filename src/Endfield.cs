@@ -30,7 +30,7 @@ public sealed partial class CsFactoryQuickbarMoveOne : pb::IMessage<CsFactoryQui
     // This is an index into the message types of the shared file descriptor. It depends on the
     // order in which messages are declared there, so adding or removing an earlier message shifts
     // it.
-    get { return global::BrilaLia.Protocol.EndfieldReflection.Descriptor.MessageTypes[384]; }
+    get { return global::EndfieldReflection.Descriptor.MessageTypes[384]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
@@ -310,7 +310,7 @@ public sealed partial class CsFactorySoilReclaim : pb::IMessage<CsFactorySoilRec
   public static pbr::MessageDescriptor Descriptor {
     // Index into the shared descriptor's message types; it shifts if earlier messages are added or
     // removed.
-    get { return global::BrilaLia.Protocol.EndfieldReflection.Descriptor.MessageTypes[385]; }
+    get { return global::EndfieldReflection.Descriptor.MessageTypes[385]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
@@ -577,7 +577,7 @@ public sealed partial class CsFactorySoilWater : pb::IMessage<CsFactorySoilWater
   public static pbr::MessageDescriptor Descriptor {
     // Index into the shared descriptor's message types; it shifts if earlier messages are added or
     // removed.
-    get { return global::BrilaLia.Protocol.EndfieldReflection.Descriptor.MessageTypes[386]; }
+    get { return global::EndfieldReflection.Descriptor.MessageTypes[386]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]

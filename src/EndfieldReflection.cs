@@ -8,8 +8,8 @@ using scg = global::System.Collections.Generic;
 #region Messages
 public static partial class EndfieldReflection {
   /// <summary>
-  /// Stays null unless assigned elsewhere in this partial class; readers of Descriptor must cope
-  /// with null.
+  /// Assigned by the static constructor in EndfieldReflectionTypes.cs, which builds it from the
+  /// message classes.
   /// </summary>
   private static pbr::FileDescriptor descriptor;
 

@@ -5,6 +5,7 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
+using BrilaLia.Protocol;
 #region Messages
 /// <summary>
 /// *
@@ -267,7 +268,7 @@ public sealed partial class InstantModifyAttributeForHealProcessor : pb::IMessag
         case 8: {
           // Numbers not defined in HealProcessorType are stored as raw enum values instead of
           // being rejected.
-          Type = (global::HealProcessorType) input.ReadEnum();
+          Type = (global::BrilaLia.Protocol.HealProcessorType) input.ReadEnum();
           break;
         }
         case 16: {

@@ -5,6 +5,7 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
+using BrilaLia.Protocol;
 #region Messages
 /// <summary>
 /// Message for one immediate attribute change, applied to the side given by TargetSide. It follows
@@ -141,7 +142,7 @@ public sealed class InstantModifyAttributeProcessor : pb::IMessage<InstantModify
     int hash = 1;
     // Only non-default fields feed the hash, mirroring what is written. A message and its parsed
     // copy therefore hash alike.
-    if (Type != global::DamageProcessorType.AttackerCritRate) hash ^= Type.GetHashCode();
+    if (Type != global::BrilaLia.Protocol.DamageProcessorType.AttackerCritRate) hash ^= Type.GetHashCode();
     if (TargetSide != 0) hash ^= TargetSide.GetHashCode();
     if (attrModifier_ != null) hash ^= AttrModifier.GetHashCode();
     if (_unknownFields != null) {
@@ -167,7 +168,7 @@ public sealed class InstantModifyAttributeProcessor : pb::IMessage<InstantModify
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-    if (Type != global::DamageProcessorType.AttackerCritRate) {
+    if (Type != global::BrilaLia.Protocol.DamageProcessorType.AttackerCritRate) {
       // Tag 8 is field 1 with wire type 0 (varint): (1 << 3) | 0.
       output.WriteRawTag(8);
       output.WriteEnum((int) Type);
@@ -196,7 +197,7 @@ public sealed class InstantModifyAttributeProcessor : pb::IMessage<InstantModify
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public int CalculateSize() {
     int size = 0;
-    if (Type != global::DamageProcessorType.AttackerCritRate) {
+    if (Type != global::BrilaLia.Protocol.DamageProcessorType.AttackerCritRate) {
       // Each branch must match InternalWriteTo exactly. Length prefixes and buffer sizes come from
       // this total, and a mismatch corrupts the output.
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
@@ -222,7 +223,7 @@ public sealed class InstantModifyAttributeProcessor : pb::IMessage<InstantModify
     }
     // Scalars are copied only when the source holds a non-default value, so merging can never
     // reset a field to its default.
-    if (other.Type != global::DamageProcessorType.AttackerCritRate) {
+    if (other.Type != global::BrilaLia.Protocol.DamageProcessorType.AttackerCritRate) {
       Type = other.Type;
     }
     if (other.TargetSide != 0) {
@@ -261,7 +262,7 @@ public sealed class InstantModifyAttributeProcessor : pb::IMessage<InstantModify
         case 8: {
           // The raw number is cast without a range check, so values the enum does not name are
           // kept as they are.
-          Type = (global::DamageProcessorType) input.ReadEnum();
+          Type = (global::BrilaLia.Protocol.DamageProcessorType) input.ReadEnum();
           break;
         }
         case 16: {

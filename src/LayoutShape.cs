@@ -1,3 +1,5 @@
+using BrilaLia.Protocol;
+
 public sealed class LayoutShape : Google.Protobuf.IMessage<LayoutShape>, Google.Protobuf.IMessage, System.IEquatable<LayoutShape>, Google.Protobuf.IDeepCloneable<LayoutShape>, Google.Protobuf.IBufferMessage {
     private Google.Protobuf.UnknownFieldSet _unknownFields;
     public const int TypeFieldNumber = 1;

@@ -1,3 +1,5 @@
+using BrilaLia.Protocol;
+
 public sealed class Node : Google.Protobuf.IMessage<Node>, Google.Protobuf.IMessage, System.IEquatable<Node>, Google.Protobuf.IDeepCloneable<Node>, Google.Protobuf.IBufferMessage {
     private Google.Protobuf.UnknownFieldSet _unknownFields;
     public const int NodeIdFieldNumber = 1;

@@ -80,12 +80,12 @@ public sealed class ScItemBagScopeModify : pb::IMessage<ScItemBagScopeModify>
   /// Each entry is encoded as a small message: key as field 1 (tag 10, string), value as field 2
   /// (tag 18). The entry itself goes under tag 18, which is (2 &lt;&lt; 3) | 2.
   /// </summary>
-  private static readonly pbc::MapField<string, global::ScdItemDepotModify>.Codec _map_factoryDepot_codec
-      = new pbc::MapField<string, global::ScdItemDepotModify>.Codec(pb::FieldCodec.ForString(10), pb::FieldCodec.ForMessage(18, global::ScdItemDepotModify.Parser), 18);
-  private readonly pbc::MapField<string, global::ScdItemDepotModify> factoryDepot_ = new pbc::MapField<string, global::ScdItemDepotModify>();
+  private static readonly pbc::MapField<string, global::BrilaLia.Proto.ScdItemDepotModify>.Codec _map_factoryDepot_codec
+      = new pbc::MapField<string, global::BrilaLia.Proto.ScdItemDepotModify>.Codec(pb::FieldCodec.ForString(10), pb::FieldCodec.ForMessage(18, global::BrilaLia.Proto.ScdItemDepotModify.Parser), 18);
+  private readonly pbc::MapField<string, global::BrilaLia.Proto.ScdItemDepotModify> factoryDepot_ = new pbc::MapField<string, global::BrilaLia.Proto.ScdItemDepotModify>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public pbc::MapField<string, global::ScdItemDepotModify> FactoryDepot {
+  public pbc::MapField<string, global::BrilaLia.Proto.ScdItemDepotModify> FactoryDepot {
     get { return factoryDepot_; }
   }
 
@@ -94,12 +94,12 @@ public sealed class ScItemBagScopeModify : pb::IMessage<ScItemBagScopeModify>
   /// <summary>
   /// Int keys use tag 8 (field 1, varint). Entries go under tag 26, which is (3 &lt;&lt; 3) | 2.
   /// </summary>
-  private static readonly pbc::MapField<int, global::ScdItemDepotModify>.Codec _map_depot_codec
-      = new pbc::MapField<int, global::ScdItemDepotModify>.Codec(pb::FieldCodec.ForInt32(8), pb::FieldCodec.ForMessage(18, global::ScdItemDepotModify.Parser), 26);
-  private readonly pbc::MapField<int, global::ScdItemDepotModify> depot_ = new pbc::MapField<int, global::ScdItemDepotModify>();
+  private static readonly pbc::MapField<int, global::BrilaLia.Proto.ScdItemDepotModify>.Codec _map_depot_codec
+      = new pbc::MapField<int, global::BrilaLia.Proto.ScdItemDepotModify>.Codec(pb::FieldCodec.ForInt32(8), pb::FieldCodec.ForMessage(18, global::BrilaLia.Proto.ScdItemDepotModify.Parser), 26);
+  private readonly pbc::MapField<int, global::BrilaLia.Proto.ScdItemDepotModify> depot_ = new pbc::MapField<int, global::BrilaLia.Proto.ScdItemDepotModify>();
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public pbc::MapField<int, global::ScdItemDepotModify> Depot {
+  public pbc::MapField<int, global::BrilaLia.Proto.ScdItemDepotModify> Depot {
     get { return depot_; }
   }
 

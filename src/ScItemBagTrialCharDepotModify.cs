@@ -5,6 +5,7 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
+using BrilaLia.Proto;
 /// <summary>
 /// Reports a change to the trial character depot of one scope. Fields left at their default value
 /// (ScopeName zero, TrialCharDepot null) are not written, so a message with neither set and no
@@ -180,7 +181,7 @@ public sealed class ScItemBagTrialCharDepotModify : pb::IMessage<ScItemBagTrialC
       // The depot is merged into the existing one rather than replaced, so fields that other
       // leaves unset keep their current values.
       if (trialCharDepot_ == null) {
-        TrialCharDepot = new global::ScdItemDepotModify();
+        TrialCharDepot = new global::BrilaLia.Proto.ScdItemDepotModify();
       }
       TrialCharDepot.MergeFrom(other.TrialCharDepot);
     }
@@ -209,7 +210,7 @@ public sealed class ScItemBagTrialCharDepotModify : pb::IMessage<ScItemBagTrialC
         case 18: {
           // When field 2 appears twice in one stream, the second occurrence merges into the first.
           if (trialCharDepot_ == null) {
-            TrialCharDepot = new global::ScdItemDepotModify();
+            TrialCharDepot = new global::BrilaLia.Proto.ScdItemDepotModify();
           }
           input.ReadMessage(TrialCharDepot);
           break;

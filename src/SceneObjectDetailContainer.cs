@@ -5,6 +5,7 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
+using BrilaLia.Protocol;
 #region Messages
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
@@ -194,7 +195,7 @@ public sealed partial class SceneObjectDetailContainer : pb::IMessage<SceneObjec
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public override int GetHashCode() {
     int hash = 1;
-    if (TeamType != global::CharBagTeamType.Main) hash ^= TeamType.GetHashCode();
+    if (TeamType != global::BrilaLia.Protocol.CharBagTeamType.Main) hash ^= TeamType.GetHashCode();
     if (TeamIndex != 0) hash ^= TeamIndex.GetHashCode();
     if (TeamChangeToken != 0UL) hash ^= TeamChangeToken.GetHashCode();
     hash ^= charList_.GetHashCode();
@@ -242,7 +243,7 @@ public sealed partial class SceneObjectDetailContainer : pb::IMessage<SceneObjec
     }
     // Main is the field's initial value, so it is never written. A reader that finds no tag 88
     // keeps Main. Tag 88 is field 11 with wire type 0 (11*8+0).
-    if (TeamType != global::CharBagTeamType.Main) {
+    if (TeamType != global::BrilaLia.Protocol.CharBagTeamType.Main) {
       output.WriteRawTag(88);
       output.WriteEnum((int) TeamType);
     }
@@ -259,7 +260,7 @@ public sealed partial class SceneObjectDetailContainer : pb::IMessage<SceneObjec
     int size = 0;
     // Each scalar costs one tag byte plus its varint, since all tags here are below 128. For
     // example, TeamIndex 300 takes 1 + 2 = 3 bytes, and a negative TeamIndex takes 1 + 10 = 11.
-    if (TeamType != global::CharBagTeamType.Main) {
+    if (TeamType != global::BrilaLia.Protocol.CharBagTeamType.Main) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TeamType);
     }
     if (TeamIndex != 0) {
@@ -287,7 +288,7 @@ public sealed partial class SceneObjectDetailContainer : pb::IMessage<SceneObjec
     }
     // A scalar is copied only when the source holds a non-default value, so a merge can never
     // reset TeamType to Main or TeamIndex and TeamChangeToken to zero.
-    if (other.TeamType != global::CharBagTeamType.Main) {
+    if (other.TeamType != global::BrilaLia.Protocol.CharBagTeamType.Main) {
       TeamType = other.TeamType;
     }
     if (other.TeamIndex != 0) {
@@ -355,7 +356,7 @@ public sealed partial class SceneObjectDetailContainer : pb::IMessage<SceneObjec
         case 88: {
           // The number read is not checked against the defined CharBagTeamType members, so a value
           // outside them is held as-is.
-          TeamType = (global::CharBagTeamType) input.ReadEnum();
+          TeamType = (global::BrilaLia.Protocol.CharBagTeamType) input.ReadEnum();
           break;
         }
       }

@@ -5,6 +5,7 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
+using BrilaLia.Protocol;
 #region Messages
 /// <summary>
 /// Cost of a skill: which resource (CostType) and how much (CostValue). Fields equal to their
@@ -120,7 +121,7 @@ public sealed class SkillCostData : pb::IMessage<SkillCostData>
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public override int GetHashCode() {
     int hash = 1;
-    if (CostType != global::SkillCostType.SkillCostUltSp) hash ^= CostType.GetHashCode();
+    if (CostType != global::BrilaLia.Protocol.SkillCostType.SkillCostUltSp) hash ^= CostType.GetHashCode();
     // -0.0 == 0F holds, so both zeros skip the hash and hash alike. This stays consistent with
     // Equals, which only needs equal values to hash equally.
     if (CostValue != 0F) hash ^= pbc::ProtobufEqualityComparers.BitwiseSingleEqualityComparer.GetHashCode(CostValue);
@@ -147,7 +148,7 @@ public sealed class SkillCostData : pb::IMessage<SkillCostData>
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-    if (CostType != global::SkillCostType.SkillCostUltSp) {
+    if (CostType != global::BrilaLia.Protocol.SkillCostType.SkillCostUltSp) {
       output.WriteRawTag(8);
       output.WriteEnum((int) CostType);
     }
@@ -167,7 +168,7 @@ public sealed class SkillCostData : pb::IMessage<SkillCostData>
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public int CalculateSize() {
     int size = 0;
-    if (CostType != global::SkillCostType.SkillCostUltSp) {
+    if (CostType != global::BrilaLia.Protocol.SkillCostType.SkillCostUltSp) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) CostType);
     }
     if (CostValue != 0F) {
@@ -187,7 +188,7 @@ public sealed class SkillCostData : pb::IMessage<SkillCostData>
     if (other == null) {
       return;
     }
-    if (other.CostType != global::SkillCostType.SkillCostUltSp) {
+    if (other.CostType != global::BrilaLia.Protocol.SkillCostType.SkillCostUltSp) {
       CostType = other.CostType;
     }
     // Same skip rule as writing: a zero CostValue in the source leaves the current value
@@ -216,7 +217,7 @@ public sealed class SkillCostData : pb::IMessage<SkillCostData>
           break;
         case 8: {
           // Enum numbers the type does not name pass through the cast unchanged.
-          CostType = (global::SkillCostType) input.ReadEnum();
+          CostType = (global::BrilaLia.Protocol.SkillCostType) input.ReadEnum();
           break;
         }
         case 21: {

@@ -719,9 +719,9 @@ public sealed class CsSnsGetList : pb::IMessage<CsSnsGetList>
   /// <summary>
   /// Starts as All, so an empty request body parses as a request for All.
   /// </summary>
-  private global::SnsGetType snsType_ = global::SnsGetType.All;
+  private global::BrilaLia.Protocol.SnsGetType snsType_ = global::BrilaLia.Protocol.SnsGetType.All;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public global::SnsGetType SnsType {
+  public global::BrilaLia.Protocol.SnsGetType SnsType {
     get { return snsType_; }
     set {
       snsType_ = value;
@@ -748,7 +748,7 @@ public sealed class CsSnsGetList : pb::IMessage<CsSnsGetList>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public override int GetHashCode() {
     int hash = 1;
-    if (SnsType != global::SnsGetType.All) hash ^= SnsType.GetHashCode();
+    if (SnsType != global::BrilaLia.Protocol.SnsGetType.All) hash ^= SnsType.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -769,7 +769,7 @@ public sealed class CsSnsGetList : pb::IMessage<CsSnsGetList>
   void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
     // All is the initial value and is never written. A reader that finds no field 1 keeps its own
     // initial All, so All round-trips with no bytes at all.
-    if (SnsType != global::SnsGetType.All) {
+    if (SnsType != global::BrilaLia.Protocol.SnsGetType.All) {
       output.WriteRawTag(8);
       output.WriteEnum((int) SnsType);
     }
@@ -781,7 +781,7 @@ public sealed class CsSnsGetList : pb::IMessage<CsSnsGetList>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public int CalculateSize() {
     int size = 0;
-    if (SnsType != global::SnsGetType.All) {
+    if (SnsType != global::BrilaLia.Protocol.SnsGetType.All) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SnsType);
     }
     if (_unknownFields != null) {
@@ -797,7 +797,7 @@ public sealed class CsSnsGetList : pb::IMessage<CsSnsGetList>
     }
     // A source asking for All leaves the target's SnsType as it was, because All is treated as not
     // set.
-    if (other.SnsType != global::SnsGetType.All) {
+    if (other.SnsType != global::BrilaLia.Protocol.SnsGetType.All) {
       SnsType = other.SnsType;
     }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -821,7 +821,7 @@ public sealed class CsSnsGetList : pb::IMessage<CsSnsGetList>
         case 8: {
           // The cast keeps any number read, even one with no named SnsGetType member. Writing
           // sends that same number back out.
-          SnsType = (global::SnsGetType) input.ReadEnum();
+          SnsType = (global::BrilaLia.Protocol.SnsGetType) input.ReadEnum();
           break;
         }
       }

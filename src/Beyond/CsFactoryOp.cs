@@ -92,7 +92,7 @@ public sealed class CsFactoryOp : pb::IMessage<CsFactoryOp>
   public static pbr::MessageDescriptor Descriptor {
     // The descriptor is fetched by position 507 in the file-level message list. This depends on
     // the message keeping that position in the schema's declaration order.
-    get { return global::Beyond.EndfieldReflection.Descriptor.MessageTypes[507]; }
+    get { return global::EndfieldReflection.Descriptor.MessageTypes[507]; }
   }
 
   /// <summary>
@@ -283,11 +283,11 @@ public sealed class CsFactoryOp : pb::IMessage<CsFactoryOp>
   /// None is the proto default. With this value the field is not written, is skipped by hashing,
   /// and does not overwrite a target during merging.
   /// </summary>
-  private global::Beyond.FactoryOpType opType_ = global::Beyond.FactoryOpType.None;
+  private global::BrilaLia.Protocol.FactoryOpType opType_ = global::BrilaLia.Protocol.FactoryOpType.None;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public global::Beyond.FactoryOpType OpType {
+  public global::BrilaLia.Protocol.FactoryOpType OpType {
     get { return opType_; }
     set {
       // Any integer cast to FactoryOpType is accepted, including values with no named member. Such
@@ -458,8 +458,8 @@ public sealed class CsFactoryOp : pb::IMessage<CsFactoryOp>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public global::Beyond.CsdFactoryOpMoveItemCacheToBag MoveItemCacheToBag {
-    get { return opPayloadCase_ == OpPayloadOneofCase.MoveItemCacheToBag ? (global::Beyond.CsdFactoryOpMoveItemCacheToBag) opPayload_ : null; }
+  public global::BrilaLia.Protocol.CsdFactoryOpMoveItemCacheToBag MoveItemCacheToBag {
+    get { return opPayloadCase_ == OpPayloadOneofCase.MoveItemCacheToBag ? (global::BrilaLia.Protocol.CsdFactoryOpMoveItemCacheToBag) opPayload_ : null; }
     set {
       opPayload_ = value;
       opPayloadCase_ = value == null ? OpPayloadOneofCase.None : OpPayloadOneofCase.MoveItemCacheToBag;
@@ -471,8 +471,8 @@ public sealed class CsFactoryOp : pb::IMessage<CsFactoryOp>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public global::Beyond.CsdFactoryOpMoveItemDepotToCache MoveItemDepotToCache {
-    get { return opPayloadCase_ == OpPayloadOneofCase.MoveItemDepotToCache ? (global::Beyond.CsdFactoryOpMoveItemDepotToCache) opPayload_ : null; }
+  public global::BrilaLia.Protocol.CsdFactoryOpMoveItemDepotToCache MoveItemDepotToCache {
+    get { return opPayloadCase_ == OpPayloadOneofCase.MoveItemDepotToCache ? (global::BrilaLia.Protocol.CsdFactoryOpMoveItemDepotToCache) opPayload_ : null; }
     set {
       opPayload_ = value;
       opPayloadCase_ = value == null ? OpPayloadOneofCase.None : OpPayloadOneofCase.MoveItemDepotToCache;
@@ -484,8 +484,8 @@ public sealed class CsFactoryOp : pb::IMessage<CsFactoryOp>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public global::Beyond.CsdFactoryOpMoveItemCacheToDepot MoveItemCacheToDepot {
-    get { return opPayloadCase_ == OpPayloadOneofCase.MoveItemCacheToDepot ? (global::Beyond.CsdFactoryOpMoveItemCacheToDepot) opPayload_ : null; }
+  public global::BrilaLia.Protocol.CsdFactoryOpMoveItemCacheToDepot MoveItemCacheToDepot {
+    get { return opPayloadCase_ == OpPayloadOneofCase.MoveItemCacheToDepot ? (global::BrilaLia.Protocol.CsdFactoryOpMoveItemCacheToDepot) opPayload_ : null; }
     set {
       opPayload_ = value;
       opPayloadCase_ = value == null ? OpPayloadOneofCase.None : OpPayloadOneofCase.MoveItemCacheToDepot;
@@ -910,7 +910,7 @@ public sealed class CsFactoryOp : pb::IMessage<CsFactoryOp>
     int hash = 1;
     // Empty strings are skipped, consistent with "" being the unset value.
     if (Index.Length != 0) hash ^= Index.GetHashCode();
-    if (OpType != global::Beyond.FactoryOpType.None) hash ^= OpType.GetHashCode();
+    if (OpType != global::BrilaLia.Protocol.FactoryOpType.None) hash ^= OpType.GetHashCode();
     if (ChapterId.Length != 0) hash ^= ChapterId.GetHashCode();
     // Only the active payload contributes. The other getters would return null, and the case
     // checks keep GetHashCode from being called on null.
@@ -996,7 +996,7 @@ public sealed class CsFactoryOp : pb::IMessage<CsFactoryOp>
       output.WriteRawTag(10);
       output.WriteString(Index);
     }
-    if (OpType != global::Beyond.FactoryOpType.None) {
+    if (OpType != global::BrilaLia.Protocol.FactoryOpType.None) {
       // OpType is field 2 with wire type 0 (varint): 2 * 8 + 0 = 16.
       output.WriteRawTag(16);
       output.WriteEnum((int) OpType);
@@ -1186,7 +1186,7 @@ public sealed class CsFactoryOp : pb::IMessage<CsFactoryOp>
       // length prefix, so the count is in bytes, not characters.
       size += 1 + pb::CodedOutputStream.ComputeStringSize(Index);
     }
-    if (OpType != global::Beyond.FactoryOpType.None) {
+    if (OpType != global::BrilaLia.Protocol.FactoryOpType.None) {
       // Enum values are encoded as int varints, so a negative value takes 10 bytes.
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) OpType);
     }
@@ -1328,7 +1328,7 @@ public sealed class CsFactoryOp : pb::IMessage<CsFactoryOp>
     if (other.Index.Length != 0) {
       Index = other.Index;
     }
-    if (other.OpType != global::Beyond.FactoryOpType.None) {
+    if (other.OpType != global::BrilaLia.Protocol.FactoryOpType.None) {
       OpType = other.OpType;
     }
     if (other.ChapterId.Length != 0) {
@@ -1405,19 +1405,19 @@ public sealed class CsFactoryOp : pb::IMessage<CsFactoryOp>
         break;
       case OpPayloadOneofCase.MoveItemCacheToBag:
         if (MoveItemCacheToBag == null) {
-          MoveItemCacheToBag = new global::Beyond.CsdFactoryOpMoveItemCacheToBag();
+          MoveItemCacheToBag = new global::BrilaLia.Protocol.CsdFactoryOpMoveItemCacheToBag();
         }
         MoveItemCacheToBag.MergeFrom(other.MoveItemCacheToBag);
         break;
       case OpPayloadOneofCase.MoveItemDepotToCache:
         if (MoveItemDepotToCache == null) {
-          MoveItemDepotToCache = new global::Beyond.CsdFactoryOpMoveItemDepotToCache();
+          MoveItemDepotToCache = new global::BrilaLia.Protocol.CsdFactoryOpMoveItemDepotToCache();
         }
         MoveItemDepotToCache.MergeFrom(other.MoveItemDepotToCache);
         break;
       case OpPayloadOneofCase.MoveItemCacheToDepot:
         if (MoveItemCacheToDepot == null) {
-          MoveItemCacheToDepot = new global::Beyond.CsdFactoryOpMoveItemCacheToDepot();
+          MoveItemCacheToDepot = new global::BrilaLia.Protocol.CsdFactoryOpMoveItemCacheToDepot();
         }
         MoveItemCacheToDepot.MergeFrom(other.MoveItemCacheToDepot);
         break;
@@ -1604,7 +1604,7 @@ public sealed class CsFactoryOp : pb::IMessage<CsFactoryOp>
         }
         case 16: {
           // Numeric values with no named member are kept as they are, so they re-encode unchanged.
-          OpType = (global::Beyond.FactoryOpType) input.ReadEnum();
+          OpType = (global::BrilaLia.Protocol.FactoryOpType) input.ReadEnum();
           break;
         }
         case 26: {
@@ -1710,7 +1710,7 @@ public sealed class CsFactoryOp : pb::IMessage<CsFactoryOp>
           break;
         }
         case 178: {
-          global::Beyond.CsdFactoryOpMoveItemCacheToBag subBuilder = new global::Beyond.CsdFactoryOpMoveItemCacheToBag();
+          global::BrilaLia.Protocol.CsdFactoryOpMoveItemCacheToBag subBuilder = new global::BrilaLia.Protocol.CsdFactoryOpMoveItemCacheToBag();
           if (opPayloadCase_ == OpPayloadOneofCase.MoveItemCacheToBag) {
             subBuilder.MergeFrom(MoveItemCacheToBag);
           }
@@ -1719,7 +1719,7 @@ public sealed class CsFactoryOp : pb::IMessage<CsFactoryOp>
           break;
         }
         case 186: {
-          global::Beyond.CsdFactoryOpMoveItemDepotToCache subBuilder = new global::Beyond.CsdFactoryOpMoveItemDepotToCache();
+          global::BrilaLia.Protocol.CsdFactoryOpMoveItemDepotToCache subBuilder = new global::BrilaLia.Protocol.CsdFactoryOpMoveItemDepotToCache();
           if (opPayloadCase_ == OpPayloadOneofCase.MoveItemDepotToCache) {
             subBuilder.MergeFrom(MoveItemDepotToCache);
           }
@@ -1728,7 +1728,7 @@ public sealed class CsFactoryOp : pb::IMessage<CsFactoryOp>
           break;
         }
         case 194: {
-          global::Beyond.CsdFactoryOpMoveItemCacheToDepot subBuilder = new global::Beyond.CsdFactoryOpMoveItemCacheToDepot();
+          global::BrilaLia.Protocol.CsdFactoryOpMoveItemCacheToDepot subBuilder = new global::BrilaLia.Protocol.CsdFactoryOpMoveItemCacheToDepot();
           if (opPayloadCase_ == OpPayloadOneofCase.MoveItemCacheToDepot) {
             subBuilder.MergeFrom(MoveItemCacheToDepot);
           }

@@ -31,7 +31,7 @@ public sealed class CsRedDotReadCharDoc : Google.Protobuf.IMessage<global::Endfi
     {
       // The index must match this message's position in the descriptor built by
       // EndfieldReflection. Reflection and ToString read field names and numbers through it.
-      return global::Endfield.EndfieldReflection.Descriptor.MessageTypes[810];
+      return global::EndfieldReflection.Descriptor.MessageTypes[810];
     }
   }
 
@@ -274,7 +274,7 @@ public sealed class CsRedDotReadCharVoice : Google.Protobuf.IMessage<global::End
   {
     get
     {
-      return global::Endfield.EndfieldReflection.Descriptor.MessageTypes[811];
+      return global::EndfieldReflection.Descriptor.MessageTypes[811];
     }
   }
 
@@ -490,7 +490,7 @@ public sealed class CsRedDotReadEquipFormula : Google.Protobuf.IMessage<global::
   {
     get
     {
-      return global::Endfield.EndfieldReflection.Descriptor.MessageTypes[812];
+      return global::EndfieldReflection.Descriptor.MessageTypes[812];
     }
   }
 
@@ -680,7 +680,7 @@ public sealed class CsRpgDungeonBuy : Google.Protobuf.IMessage<global::Endfield.
   {
     get
     {
-      return global::Endfield.EndfieldReflection.Descriptor.MessageTypes[813];
+      return global::EndfieldReflection.Descriptor.MessageTypes[813];
     }
   }
 

@@ -26,7 +26,7 @@ namespace ProtoTemplate {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGeneratedAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // Index 797 must match this type's position in the schema's message list.
-      get { return global::ProtoTemplate.EndfieldReflection.Descriptor.MessageTypes[797]; }
+      get { return global::EndfieldReflection.Descriptor.MessageTypes[797]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGeneratedAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

@@ -26,7 +26,7 @@ namespace ProtoTemplate {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGeneratedAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       // Index 796 must match this type's position in the schema's message list.
-      get { return global::ProtoTemplate.EndfieldReflection.Descriptor.MessageTypes[796]; }
+      get { return global::EndfieldReflection.Descriptor.MessageTypes[796]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGeneratedAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -48,7 +48,7 @@ namespace ProtoTemplate {
     /// The default is RacingStatusNone, which counts as unset. It is skipped on write, in the hash,
     /// and when merging.
     /// </summary>
-    private global::ProtoTemplate.RacingAchievementStatus status_ = global::ProtoTemplate.RacingAchievementStatus.RacingStatusNone;
+    private global::BrilaLia.Protocol.RacingAchievementStatus status_ = global::BrilaLia.Protocol.RacingAchievementStatus.RacingStatusNone;
 
     /// <summary>Field number for the "condition_counter" field.</summary>
     public const int ConditionCounterFieldNumber = 3;
@@ -81,7 +81,7 @@ namespace ProtoTemplate {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGeneratedAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::ProtoTemplate.RacingAchievementStatus Status {
+    public global::BrilaLia.Protocol.RacingAchievementStatus Status {
       get { return status_; }
       set {
         status_ = value;
@@ -122,7 +122,7 @@ namespace ProtoTemplate {
       if (NodeId != 0) hash ^= NodeId.GetHashCode();
       // Only non-default fields go into the hash. Two messages that are equal under Equals
       // therefore hash the same.
-      if (Status != global::ProtoTemplate.RacingAchievementStatus.RacingStatusNone) hash ^= Status.GetHashCode();
+      if (Status != global::BrilaLia.Protocol.RacingAchievementStatus.RacingStatusNone) hash ^= Status.GetHashCode();
       if (ConditionCounter != 0) hash ^= ConditionCounter.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
@@ -148,7 +148,7 @@ namespace ProtoTemplate {
         output.WriteRawTag(8);
         output.WriteInt32(NodeId);
       }
-      if (Status != global::ProtoTemplate.RacingAchievementStatus.RacingStatusNone) {
+      if (Status != global::BrilaLia.Protocol.RacingAchievementStatus.RacingStatusNone) {
         output.WriteRawTag(16);
         // The enum is sent as its int value, so a number with no named member is written
         // unchanged.
@@ -171,7 +171,7 @@ namespace ProtoTemplate {
         // = 3. Any negative value takes 1 + 10 = 11.
         size += 1 + pb::CodedOutputStream.ComputeInt32Size(NodeId);
       }
-      if (Status != global::ProtoTemplate.RacingAchievementStatus.RacingStatusNone) {
+      if (Status != global::BrilaLia.Protocol.RacingAchievementStatus.RacingStatusNone) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Status);
       }
       if (ConditionCounter != 0) {
@@ -193,7 +193,7 @@ namespace ProtoTemplate {
       if (other.NodeId != 0) {
         NodeId = other.NodeId;
       }
-      if (other.Status != global::ProtoTemplate.RacingAchievementStatus.RacingStatusNone) {
+      if (other.Status != global::BrilaLia.Protocol.RacingAchievementStatus.RacingStatusNone) {
         Status = other.Status;
       }
       if (other.ConditionCounter != 0) {
@@ -224,7 +224,7 @@ namespace ProtoTemplate {
           case 16: {
             // The cast keeps any int that was read, even one with no named member, and a later
             // write sends the same number back.
-            Status = (global::ProtoTemplate.RacingAchievementStatus) input.ReadEnum();
+            Status = (global::BrilaLia.Protocol.RacingAchievementStatus) input.ReadEnum();
             break;
           }
           case 24: {

@@ -28,7 +28,7 @@ namespace ProtoTemplate {
     public static pbr::MessageDescriptor Descriptor {
       // Index 795 picks this type out of the schema's message list. It must match that list's
       // order, or reflection and JSON output describe the wrong message.
-      get { return global::ProtoTemplate.EndfieldReflection.Descriptor.MessageTypes[795]; }
+      get { return global::EndfieldReflection.Descriptor.MessageTypes[795]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGeneratedAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

@@ -41,7 +41,7 @@ public sealed partial class CsItemBagTidyInBag : pb::IMessage<CsItemBagTidyInBag
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor
     {
-        get { return global::BrilaLia.Proto.EndfieldReflection.Descriptor.MessageTypes[644]; }
+        get { return global::EndfieldReflection.Descriptor.MessageTypes[644]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -92,7 +92,7 @@ public sealed partial class ScdItemDepotModify : pb::IMessage<ScdItemDepotModify
     {
         // The index selects this type's slot in the shared file descriptor. It must stay aligned
         // with the message's position there.
-        get { return global::BrilaLia.Proto.EndfieldReflection.Descriptor.MessageTypes[642]; }
+        get { return global::EndfieldReflection.Descriptor.MessageTypes[642]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -328,7 +328,7 @@ public sealed partial class ScdItemLostAndFoundModify : pb::IMessage<ScdItemLost
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("protoc", null)]
     public static pbr::MessageDescriptor Descriptor
     {
-        get { return global::BrilaLia.Proto.EndfieldReflection.Descriptor.MessageTypes[643]; }
+        get { return global::EndfieldReflection.Descriptor.MessageTypes[643]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -30,7 +30,7 @@ namespace BrilaLia.Protocol {
       // This is an index into the descriptor's message types in declaration order. It must stay in
       // step with the descriptor data, or reflection and JSON formatting will describe a different
       // message.
-      get { return global::BrilaLia.Protocol.EndfieldReflection.Descriptor.MessageTypes[141]; }
+      get { return global::EndfieldReflection.Descriptor.MessageTypes[141]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -354,8 +354,8 @@ namespace BrilaLia.Protocol {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-    public global::BrilaLia.Protocol.BattleCreateBuffActionData CreateBuffAction {
-      get { return instImplCase_ == InstImplOneofCase.CreateBuffAction ? (global::BrilaLia.Protocol.BattleCreateBuffActionData) instImpl_ : null; }
+    public global::BattleCreateBuffActionData CreateBuffAction {
+      get { return instImplCase_ == InstImplOneofCase.CreateBuffAction ? (global::BattleCreateBuffActionData) instImpl_ : null; }
       set {
         instImpl_ = value;
         instImplCase_ = value == null ? InstImplOneofCase.None : InstImplOneofCase.CreateBuffAction;
@@ -1029,7 +1029,7 @@ namespace BrilaLia.Protocol {
           break;
         case InstImplOneofCase.CreateBuffAction:
           if (CreateBuffAction == null) {
-            CreateBuffAction = new global::BrilaLia.Protocol.BattleCreateBuffActionData();
+            CreateBuffAction = new global::BattleCreateBuffActionData();
           }
           CreateBuffAction.MergeFrom(other.CreateBuffAction);
           break;
@@ -1248,7 +1248,7 @@ namespace BrilaLia.Protocol {
             break;
           }
           case 34: {
-            global::BrilaLia.Protocol.BattleCreateBuffActionData subBuilder = new global::BrilaLia.Protocol.BattleCreateBuffActionData();
+            global::BattleCreateBuffActionData subBuilder = new global::BattleCreateBuffActionData();
             if (instImplCase_ == InstImplOneofCase.CreateBuffAction) {
               subBuilder.MergeFrom(CreateBuffAction);
             }

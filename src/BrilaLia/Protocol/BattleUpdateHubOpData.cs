@@ -38,7 +38,7 @@ public sealed class BattleUpdateHubOpData : pb::IMessage<BattleUpdateHubOpData>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::BrilaLia.Protocol.EndfieldReflection.Descriptor.MessageTypes[129]; }
+    get { return global::EndfieldReflection.Descriptor.MessageTypes[129]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -353,7 +353,7 @@ public sealed class BattleHubItem : pb::IMessage<BattleHubItem>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::BrilaLia.Protocol.EndfieldReflection.Descriptor.MessageTypes[130]; }
+    get { return global::EndfieldReflection.Descriptor.MessageTypes[130]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -599,7 +599,7 @@ public sealed class BattleEntityDieOpData : pb::IMessage<BattleEntityDieOpData>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::BrilaLia.Protocol.EndfieldReflection.Descriptor.MessageTypes[131]; }
+    get { return global::EndfieldReflection.Descriptor.MessageTypes[131]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -27,7 +27,7 @@ namespace BrilaLia.Protocol {
     public static pbr::MessageDescriptor Descriptor {
       // This looks the type up by its position in the file descriptor's message list, so the index
       // has to match the declaration order there.
-      get { return global::BrilaLia.Protocol.EndfieldReflection.Descriptor.MessageTypes[519]; }
+      get { return global::EndfieldReflection.Descriptor.MessageTypes[519]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

@@ -26,7 +26,7 @@ namespace BrilaLia.Protocol {
     public static pbr::MessageDescriptor Descriptor {
       // The descriptor is found by index in the file descriptor's message list, so it must agree
       // with the declaration order there.
-      get { return global::BrilaLia.Protocol.EndfieldReflection.Descriptor.MessageTypes[521]; }
+      get { return global::EndfieldReflection.Descriptor.MessageTypes[521]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

@@ -26,7 +26,7 @@ namespace BrilaLia.Protocol {
     public static pbr::MessageDescriptor Descriptor {
       // Indexed by position in the file descriptor's message list; the index must track the
       // declaration order there.
-      get { return global::BrilaLia.Protocol.EndfieldReflection.Descriptor.MessageTypes[520]; }
+      get { return global::EndfieldReflection.Descriptor.MessageTypes[520]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

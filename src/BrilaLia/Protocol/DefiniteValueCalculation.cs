@@ -32,7 +32,7 @@ public sealed class DefiniteValueCalculation : pb::IMessage<DefiniteValueCalcula
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-        get { return global::BrilaLia.Protocol.EndfieldReflection.Descriptor.MessageTypes[147]; }
+        get { return global::EndfieldReflection.Descriptor.MessageTypes[147]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -345,7 +345,7 @@ public sealed class DefiniteValueCalculation : pb::IMessage<DefiniteValueCalcula
     public static pbr::MessageDescriptor Descriptor {
       // Position 148 in the same MessageTypes list, directly after DefiniteValueCalculation at
       // 147.
-      get { return global::BrilaLia.Protocol.EndfieldReflection.Descriptor.MessageTypes[148]; }
+      get { return global::EndfieldReflection.Descriptor.MessageTypes[148]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -653,7 +653,7 @@ public sealed class DefiniteValueCalculation : pb::IMessage<DefiniteValueCalcula
     public static pbr::MessageDescriptor Descriptor {
       // Position 149 in the same MessageTypes list, directly after MultiplyAttributeCalculation at
       // 148.
-      get { return global::BrilaLia.Protocol.EndfieldReflection.Descriptor.MessageTypes[149]; }
+      get { return global::EndfieldReflection.Descriptor.MessageTypes[149]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

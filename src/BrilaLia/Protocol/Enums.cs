@@ -556,6 +556,22 @@ namespace BrilaLia.Protocol {
     [pbr::OriginalName("RET_FLUID_WITH_LIQUID_BODY_PartialByLiquidBody")] PartialByLiquidBody = 3,
   }
 
+  public enum AtkCalculationType {
+    [pbr::OriginalName("ATK_CALCULATION_TYPE_ATK_SCALE")] AtkScale = 0,
+  }
+
+  public enum CharBagTeamType {
+    [pbr::OriginalName("CHAR_BAG_TEAM_TYPE_MAIN")] Main = 0,
+  }
+
+  public enum BattleActionOwnerType {
+    [pbr::OriginalName("BATTLE_ACTION_OWNER_TYPE_NONE")] None = 0,
+  }
+
+  public enum BattleHubKeyType {
+    [pbr::OriginalName("BATTLE_HUB_KEY_TYPE_NONE")] None = 0,
+  }
+
   #endregion
 
 }

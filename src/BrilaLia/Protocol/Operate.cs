@@ -58,7 +58,7 @@ namespace BrilaLia.Protocol {
       // Index into the message list of the generated reflection descriptor. It has to match this
       // message's position there, or reflection-based features such as ToString will describe the
       // wrong message type.
-      get { return global::BrilaLia.Protocol.EndfieldReflection.Descriptor.MessageTypes[54]; }
+      get { return global::EndfieldReflection.Descriptor.MessageTypes[54]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]

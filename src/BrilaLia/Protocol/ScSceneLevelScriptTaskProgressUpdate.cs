@@ -31,7 +31,7 @@ public sealed class ScSceneLevelScriptTaskProgressUpdate : pb::IMessage<ScSceneL
   public static pbr::MessageDescriptor Descriptor {
     // This index points into the reflection descriptor's message list and must match this
     // message's position there. A wrong index gives reflection and JSON output the wrong schema.
-    get { return global::BrilaLia.Protocol.EndfieldReflection.Descriptor.MessageTypes[852]; }
+    get { return global::EndfieldReflection.Descriptor.MessageTypes[852]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -27,7 +27,7 @@ public sealed class ScSceneLevelScriptTaskStartFinish : pb::IMessage<ScSceneLeve
   public static pbr::MessageDescriptor Descriptor {
     // This must match the message's position in the reflection descriptor's list. A mismatch makes
     // reflection and JSON formatting describe a different message.
-    get { return global::BrilaLia.Protocol.EndfieldReflection.Descriptor.MessageTypes[853]; }
+    get { return global::EndfieldReflection.Descriptor.MessageTypes[853]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

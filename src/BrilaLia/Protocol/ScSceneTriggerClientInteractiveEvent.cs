@@ -27,7 +27,7 @@ namespace BrilaLia.Protocol {
     public static gpb::Reflection.MessageDescriptor Descriptor {
       // Selects this type by its position in the shared descriptor's message list, so the index
       // must stay in step with that list's order.
-      get { return global::BrilaLia.Protocol.EndfieldReflection.Descriptor.MessageTypes[855]; }
+      get { return global::EndfieldReflection.Descriptor.MessageTypes[855]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -27,7 +27,7 @@ public sealed class ScSceneTriggerClientLevelScriptEvent : pb::IMessage<ScSceneT
   public static pbr::MessageDescriptor Descriptor {
     // This index has to match the message's place in the reflection descriptor. With the wrong
     // index, reflection and diagnostic JSON use another message's schema.
-    get { return global::BrilaLia.Protocol.EndfieldReflection.Descriptor.MessageTypes[854]; }
+    get { return global::EndfieldReflection.Descriptor.MessageTypes[854]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -49,7 +49,7 @@ public sealed class ScdFacComCollector : pb::IMessage<ScdFacComCollector>
     public static pbr::MessageDescriptor Descriptor {
       // The descriptor is found by position in the file's message list, so this index must stay in
       // step with the generated descriptor.
-      get { return global::BrilaLia.Protocol.EndfieldReflection.Descriptor.MessageTypes[432]; }
+      get { return global::EndfieldReflection.Descriptor.MessageTypes[432]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -47,7 +47,7 @@ public sealed class ScdFacComProducer : pb::IMessage<ScdFacComProducer>
     public static pbr::MessageDescriptor Descriptor {
       // The descriptor is found by position in the file's message list, so this index must stay in
       // step with the generated descriptor.
-      get { return global::BrilaLia.Protocol.EndfieldReflection.Descriptor.MessageTypes[433]; }
+      get { return global::EndfieldReflection.Descriptor.MessageTypes[433]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -34,7 +34,7 @@ public sealed class ScdFacComSelector : pb::IMessage<ScdFacComSelector>
     public static pbr::MessageDescriptor Descriptor {
       // The descriptor is found by position in the file's message list, so this index must stay in
       // step with the descriptor the reflection class builds.
-      get { return global::BrilaLia.Protocol.EndfieldReflection.Descriptor.MessageTypes[431]; }
+      get { return global::EndfieldReflection.Descriptor.MessageTypes[431]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

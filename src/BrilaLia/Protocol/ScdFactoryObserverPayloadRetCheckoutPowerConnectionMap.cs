@@ -16,7 +16,7 @@ public sealed class ScdFactoryObserverPayloadRetCheckoutPowerConnectionMap : glo
     /// 502 is this message's position in the file descriptor's message list and must follow that
     /// list's order.
     /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)] public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor { get { return global::BrilaLia.Protocol.EndfieldReflection.Descriptor.MessageTypes[502]; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)] public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor { get { return global::EndfieldReflection.Descriptor.MessageTypes[502]; } }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)] global::Google.Protobuf.Reflection.MessageDescriptor global::Google.Protobuf.IMessage.Descriptor { get { return Descriptor; } }
     /// <summary>
     /// Tag 10 is field 1 with wire type 2 (1*8+2). Each connection is written as its own

@@ -455,7 +455,7 @@ namespace BrilaLia.Protocol {
     public static pbr::MessageDescriptor Descriptor {
       // 503 must match this message's position in the MessageTypes list of the EndfieldReflection
       // file descriptor. NodeElem uses the next index, 504.
-      get { return global::BrilaLia.Protocol.EndfieldReflection.Descriptor.MessageTypes[503]; }
+      get { return global::EndfieldReflection.Descriptor.MessageTypes[503]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

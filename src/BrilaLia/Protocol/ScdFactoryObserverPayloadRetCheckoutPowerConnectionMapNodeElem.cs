@@ -376,7 +376,7 @@ namespace BrilaLia.Protocol {
     public static pbr::MessageDescriptor Descriptor {
       // 504 must match this message's position in the MessageTypes list of the EndfieldReflection
       // file descriptor, one after Connection at 503.
-      get { return global::BrilaLia.Protocol.EndfieldReflection.Descriptor.MessageTypes[504]; }
+      get { return global::EndfieldReflection.Descriptor.MessageTypes[504]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -35,7 +35,7 @@ public sealed class ScdFactoryObserverPayloadRetCheckoutRelationBoardConveyorEle
     /// 501 is this message's position in the file descriptor's message list, so it must stay in
     /// step with the order of that list.
     /// </summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)] public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor { get { return global::BrilaLia.Protocol.EndfieldReflection.Descriptor.MessageTypes[501]; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)] public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor { get { return global::EndfieldReflection.Descriptor.MessageTypes[501]; } }
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)] global::Google.Protobuf.Reflection.MessageDescriptor global::Google.Protobuf.IMessage.Descriptor { get { return Descriptor; } }
     /// <summary>
     /// String fields start empty and never hold null, because the setters reject null. That is why

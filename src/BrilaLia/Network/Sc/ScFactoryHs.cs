@@ -23,7 +23,7 @@ namespace BrilaLia.Network.Sc
         public static pbr::MessageDescriptor Descriptor {
             // This is a position in the reflection descriptor's message list. It must follow the
             // declaration order there.
-            get { return global::BrilaLia.Network.Sc.EndfieldReflection.Descriptor.MessageTypes[488]; }
+            get { return global::EndfieldReflection.Descriptor.MessageTypes[488]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

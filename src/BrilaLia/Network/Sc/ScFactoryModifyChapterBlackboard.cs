@@ -23,7 +23,7 @@ namespace BrilaLia.Network.Sc
             // This is a position in the reflection descriptor's message list. It must follow the
             // order in which messages are declared there, or the descriptor of a different message
             // comes back.
-            get { return global::BrilaLia.Network.Sc.EndfieldReflection.Descriptor.MessageTypes[486]; }
+            get { return global::EndfieldReflection.Descriptor.MessageTypes[486]; }
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
