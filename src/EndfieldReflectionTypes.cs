@@ -238,10 +238,7 @@ public static partial class EndfieldReflection {
   static EndfieldReflection() {
     var file = new pbr::FileDescriptorProto { Name = "endfield.proto", Syntax = "proto3" };
     var enums = new scg::List<global::System.Type>();
-    int count = 0;
-    foreach (var index in messageClasses.Keys) {
-      count = global::System.Math.Max(count, index + 1);
-    }
+    int count = global::System.Linq.Enumerable.Last(messageClasses.Keys) + 1;
     var infos = new pbr::GeneratedClrTypeInfo[count];
     for (int i = 0; i < count; i++) {
       if (messageClasses.TryGetValue(i, out var type)) {
